@@ -14,9 +14,8 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
-    using MiviVik.CommonCode;
+    using CameraOnRent.Helper;
     
     #line 2 "..\..\Views\Item\Checkout.cshtml"
     using System.Linq;
@@ -25,21 +24,21 @@ namespace ASP
     #line hidden
     
     #line 1 "..\..\Views\Item\Checkout.cshtml"
-    using MiviVik.ViewModel;
+    using CameraOnRent.ViewModel;
     
     #line default
     #line hidden
     
     #line 1 "..\..\Views\Item\Checkout.cshtml"
-    using static MiviVik.CommonCode.HelperClass;
+    using static CameraOnRent.Helper.HelperClass;
     
     #line default
     #line hidden
-    using static MiviVik.CommonCode.Constants;
+    using static CameraOnRent.Utility.Constants;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Item/Checkout.cshtml")]
-    public partial class _Page_Views_Item_Checkout_cshtml : System.Web.Mvc.WebViewPage<System.Collections.Generic.IEnumerable<MiviVik.ViewModel.RentalCartItems>>
+    public partial class _Page_Views_Item_Checkout_cshtml : System.Web.Mvc.WebViewPage<System.Collections.Generic.IEnumerable<CameraOnRent.ViewModel.RentalCartItems>>
     {
         #line hidden
         public _Page_Views_Item_Checkout_cshtml()

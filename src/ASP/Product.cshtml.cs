@@ -9,7 +9,6 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
@@ -39,6 +38,7 @@ namespace ASP
     #line default
     #line hidden
     
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Item/Product.cshtml")]
     public class _Page_Views_Item_Product_cshtml : System.Web.Mvc.WebViewPage<CameraOnRent.ViewModel.DetailPageViewBinding>
     {
         
@@ -1127,10 +1127,10 @@ WriteLiteral("></script>\r\n    <!-- scroll-fixed start -->\r\n    <script>\r\n"
 "                day = \'0\' + day;\r\n\r\n" +
 "            return [year, month, day].join(\'-\');\r\n" +
 "        }\r\n\r\n" +
-"        async function getItemsAvailability(ItemId) {\r\n\r\n" +
+"        async function getItemsAvailability(ItemId, StartDate) {\r\n\r\n" +
 "            $(\'#calendarViewForAvailability\').modal(\'show\');\r\n" +
 "            var response = await AjaxCallWithResponse(\"/Item/GetItemAvailabilityForCalendarByItemId\", {\r\n" +
-"                ItemId: ItemId\r\n" +
+"                ItemId: ItemId, StartDate: StartDate\r\n" +
 "            }, \"get\");\r\n" +
 "            if (response.IsSuccess) {\r\n" +
 "                var CalanderData = new Array();\r\n" +

@@ -6,6 +6,7 @@ namespace ASP {
     /// Renders the rental cart as a partial view for a sequence of RentalCartItems. Available and
     /// unavailable items go in separate tables. An empty sequence gets a "no data" block instead.
     /// </summary>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Item/CartDataItem.cshtml")]
     public class _Page_Views_Item_CartDataItem_cshtml : System.Web.Mvc.WebViewPage<System.Collections.Generic.IEnumerable<CameraOnRent.ViewModel.RentalCartItems>> {
         public _Page_Views_Item_CartDataItem_cshtml() {
         }
