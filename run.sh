@@ -17,6 +17,9 @@ build() {
        node_modules/toastr/build/toastr.min.css src/assets/lib/
     cp node_modules/fullcalendar/main.min.js node_modules/fullcalendar/main.min.css src/assets/fullCalendar/
     cp node_modules/moment/min/moment.min.js src/assets/js/moment-min.js
+    rm -rf src/assets/lib/icofont src/assets/lib/font-awesome
+    cp -r node_modules/icofont/dist src/assets/lib/icofont
+    cp -r node_modules/font-awesome src/assets/lib/font-awesome
     dotnet build src/CameraOnRent.csproj
 }
 

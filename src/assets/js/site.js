@@ -62,3 +62,8 @@ $(function () {
         location.reload();
     });
 });
+
+// What a page draws into a dialog before it shows (the availability calendar) measures itself again once it shows.
+$(document).on('shown.bs.modal', function () {
+    window.dispatchEvent(new Event('resize'));
+});
