@@ -120,8 +120,9 @@ namespace CameraOnRent.Controllers
         [Authorize]
         public ActionResult Checkout()
         {
-            ViewBag.UserId = CurrentCustomerId().Value;
-            return View(GetCartItems(CurrentCustomerId().Value));
+            var customerId = CurrentCustomerId().Value;
+            ViewBag.UserId = customerId;
+            return View(GetCartItems(customerId));
         }
 
         // Makes an order from the cart's available lines and a Razorpay order for its grand total.
