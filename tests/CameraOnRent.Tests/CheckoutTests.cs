@@ -25,7 +25,7 @@ public class CheckoutTests
 
     static string Signature(string razorPayOrderId, string paymentId)
     {
-        var secret = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "../../../../../src/Web.config"))
+        var secret = XDocument.Load(Path.Combine(SiteFolder, "Web.config"))
             .Descendants("add").Single(e => (string)e.Attribute("key") == "RazorPaySecret").Attribute("value").Value;
         return Convert.ToHexStringLower(HMACSHA256.HashData(Encoding.UTF8.GetBytes(secret), Encoding.UTF8.GetBytes(razorPayOrderId + "|" + paymentId)));
     }

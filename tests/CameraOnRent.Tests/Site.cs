@@ -10,7 +10,7 @@ namespace CameraOnRent.Tests;
 public static class Site
 {
     public static readonly string Url = Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080";
-    static readonly string SiteFolder = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../src"));
+    public static readonly string SiteFolder = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../src"));
 
     // A visitor with a cookie jar, signed in as the customer with that email when one is given,
     // with the rental period that the date bar keeps when one is given.
