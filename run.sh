@@ -38,6 +38,7 @@ http {
         listen 127.0.0.1:$PORT;
         root $PWD/src;
         location /assets/ { }
+        location = /stubs/Razorpay/checkout.js { alias $PWD/stubs/Razorpay/checkout.js; }
         location / {
             fastcgi_pass 127.0.0.1:$FASTCGI_PORT;
             include /etc/nginx/fastcgi_params;

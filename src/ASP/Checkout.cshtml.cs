@@ -729,7 +729,7 @@ DefineSection("scripts", () => {
 
 WriteLiteral("\r\n    <script");
 
-WriteLiteral(" src=\"https://checkout.razorpay.com/v1/checkout.js\"");
+WriteLiteral(" src=\"" + System.Configuration.ConfigurationManager.AppSettings["RazorPayCheckoutScript"] + "\"");
 
 WriteLiteral("></script>\r\n    <script>\r\n        $(document).ready(function () {\r\n            $(\"#d" +
 "dlDeliveryType\").change(function () {\r\n" +

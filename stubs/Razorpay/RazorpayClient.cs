@@ -36,11 +36,14 @@ namespace Razorpay.Api
         // True when the signature is the HMAC-SHA256 of "order_id|payment_id" with the key secret.
         public bool VerifyPaymentSignature(string orderId, string paymentId, string signature)
         {
+            return PaymentSignature(secret, orderId, paymentId) == signature;
+        }
+
+        // The HMAC-SHA256 of "order_id|payment_id" with the key secret, in hex; the checkout stand-in signs with it too.
+        internal static string PaymentSignature(string secret, string orderId, string paymentId)
+        {
             using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(secret)))
-            {
-                var expected = string.Concat(hmac.ComputeHash(Encoding.UTF8.GetBytes(orderId + "|" + paymentId)).Select(b => b.ToString("x2")));
-                return expected == signature;
-            }
+                return string.Concat(hmac.ComputeHash(Encoding.UTF8.GetBytes(orderId + "|" + paymentId)).Select(b => b.ToString("x2")));
         }
     }
 }
