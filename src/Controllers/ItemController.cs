@@ -181,7 +181,7 @@ namespace CameraOnRent.Controllers
             var customerId = CurrentCustomerId();
             ExecuteCommand("UPDATE RentalOrder SET PaymentId = @PaymentID, PaymentStatus = @status, PaymentMethod = @method WHERE OrderId = @OrderId AND CustomerId = @customerId",
                 new { PaymentID, status = payment["status"], method = payment["method"], OrderId, customerId });
-            if (IsPaid((string)payment["status"]))
+            if (PaidStatuses.Contains((string)payment["status"]))
                 ExecuteCommand("DELETE FROM Cart WHERE CustomerId = @customerId", new { customerId });
             return Answer(new { IsSuccess = true, IsRedirect = true, RedirectUrl = Url.Action("PaymentResponse", new { OrderId }) });
         }
@@ -194,11 +194,6 @@ namespace CameraOnRent.Controllers
             if (response == null)
                 return HttpNotFound();
             return View(response);
-        }
-
-        static bool IsPaid(string status)
-        {
-            return status == "authorized" || status == "captured";
         }
 
         static RazorpayClient Razorpay()

@@ -68,12 +68,15 @@ namespace CameraOnRent.Helper
                 FROM Item WHERE ItemId = @itemId", new { itemId, days }).Single();
         }
 
+        // The payment statuses of a paid order.
+        public static readonly string[] PaidStatuses = { "authorized", "captured" };
+
         // The item's stock less what paid orders hold at some time between start and end.
         public static int GetFreeQuantity(int itemId, DateTime start, DateTime end)
         {
             return Query<int>(@"SELECT Stock - (SELECT COALESCE(SUM(l.Quantity), 0) FROM RentalOrderItem l JOIN RentalOrder o ON o.OrderId = l.OrderId
-                    WHERE l.ItemId = @itemId AND o.PaymentStatus IN ('authorized', 'captured') AND l.RentalStartDate < @end AND l.RentalEndDate > @start)
-                FROM Item WHERE ItemId = @itemId", new { itemId, start, end }).Single();
+                    WHERE l.ItemId = @itemId AND o.PaymentStatus IN @PaidStatuses AND l.RentalStartDate < @end AND l.RentalEndDate > @start)
+                FROM Item WHERE ItemId = @itemId", new { itemId, start, end, PaidStatuses }).Single();
         }
 
         public static List<RentalCartItems> GetCartItems(long customerId)
