@@ -1110,7 +1110,7 @@ WriteLiteral("></script>\r\n    <!-- scroll-fixed start -->\r\n    <script>\r\n"
 "            $(\"#nextMonth\").click((e) => {\r\n" +
 "                e.preventDefault();\r\n" +
 "                calendar.next();\r\n" +
-"                getItemsAvailability(parseInt($(\'#hdnProductId\').val()), calendar.getDate().toISOString());\r\n" +
+"                getItemsAvailability(parseInt($(\'#hdnProductId\').val()), formatDate(calendar.getDate()));\r\n" +
 "            });\r\n\r\n" +
 "        });\r\n\r\n\r\n\r\n\r\n" +
 "        function ViewAvailability(ItemId) {\r\n\r\n" +
@@ -1146,6 +1146,7 @@ WriteLiteral("></script>\r\n    <!-- scroll-fixed start -->\r\n    <script>\r\n"
 "            }\r\n" +
 "        }\r\n\r\n" +
 "        function LoadCalendar(eventsData) {\r\n\r\n" +
+"            calendar.destroy();\r\n" +
 "            calendar = new FullCalendar.Calendar(calendarEl, {\r\n" +
 "                headerToolbar: {\r\n" +
 "                    left: \'title\',\r\n" +

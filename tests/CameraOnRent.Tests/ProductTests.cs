@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.Net;
 using System.Text.Json;
+using Microsoft.Playwright;
 using static CameraOnRent.Tests.Site;
 
 namespace CameraOnRent.Tests;
@@ -74,6 +76,20 @@ public class ProductTests
 
         var first = Availability(1).GetProperty("data")[0].GetProperty("Date").GetString();
         Assert.Equal($"/Date({Milliseconds(DateTime.Today)})/", first);
+    }
+
+    // In a browser east of UTC (the shop's own India) Next moves the availability calendar on a month.
+    [Fact]
+    public async Task Next_in_the_availability_calendar_shows_the_next_month()
+    {
+        using var playwright = await Playwright.CreateAsync();
+        await using var browser = await playwright.Chromium.LaunchAsync(new() { ExecutablePath = "/usr/bin/chromium", Args = new[] { "--no-sandbox" } });
+        var page = await browser.NewPageAsync(new() { TimezoneId = "Asia/Kolkata", BaseURL = Url });
+        await page.GotoAsync("/product/1");
+        await page.ClickAsync("button[onclick^=ViewAvailability]");
+        await Assertions.Expect(page.Locator(".fc-toolbar-title")).ToHaveTextAsync(DateTime.Today.ToString("MMMM yyyy", CultureInfo.InvariantCulture));
+        await page.ClickAsync("#nextMonth");
+        await Assertions.Expect(page.Locator(".fc-toolbar-title")).ToHaveTextAsync(DateTime.Today.AddMonths(1).ToString("MMMM yyyy", CultureInfo.InvariantCulture));
     }
 
     [Fact]
