@@ -120,7 +120,7 @@ WriteLiteral(">\r\n\r\n");
 
             
             #line 38 "..\..\Views\Item\Checkout.cshtml"
-                 if (@Model.Count() > 0)
+                 if (Model.Count() > 0)
                 {
 
             

@@ -174,7 +174,7 @@ WriteLiteral(">");
                          // per unit per day is Price / Quantity / Days. Example: Price 1200,
                          // Quantity 2, Days 3 gives 200. The "00" format rounds to a whole number
                          // and pads to at least two digits, so 5 becomes "05" and 200 stays "200".
-                         Write((items.Price / (decimal)(items.Quantity) / Days).ToString("00"));
+                         Write((items.Price / items.Quantity / Days).ToString("00"));
 
 #line default
 #line hidden
