@@ -1135,12 +1135,12 @@ WriteLiteral("></script>\r\n    <!-- scroll-fixed start -->\r\n    <script>\r\n"
 "            if (response.IsSuccess) {\r\n" +
 "                var CalanderData = new Array();\r\n" +
 "                for (var i = 0; i < response.data.length; i++) {\r\n" +
-"                    var Object = {\r\n" +
+"                    var calendarEvent = {\r\n" +
 "                        id: \"\" + (i + 1) + \"\",\r\n" +
 "                        title: \"Available - \" + response.data[i].Quantity,\r\n" +
 "                        start: formatDate(new Date(parseInt(response.data[i].Date.substr(6))))\r\n" +
 "                    }\r\n" +
-"                    CalanderData.push(Object);\r\n" +
+"                    CalanderData.push(calendarEvent);\r\n" +
 "                }\r\n" +
 "                LoadCalendar(CalanderData);\r\n" +
 "            }\r\n" +
